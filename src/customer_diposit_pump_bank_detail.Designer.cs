@@ -6,6 +6,7 @@ namespace petrolmanagementsystem
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public customer_diposit_pump_bank_detail()
         {
+            base.Load += new global::System.EventHandler(this.customer_diposit_pump_bank_detail_Load);
             this.InitializeComponent();
         }
 
