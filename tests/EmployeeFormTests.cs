@@ -24,7 +24,7 @@ public class EmployeeFormTests : FormTest
 		Get<TextBox>(form, "txtname").Text = name;
 		Get<TextBox>(form, "txtcity").Text = "Nagpur";
 		Get<ComboBox>(form, "cmbdept").Text = "Accounts";
-		Get<TextBox>(form, "txtbsal").Text = "12000";
+		Get<TextBox>(form, "txtbsal").Text = "12,000";
 		Get<DateTimePicker>(form, "dtp1").Value = new DateTime(1985, 5, 6);
 	}
 
@@ -64,8 +64,10 @@ public class EmployeeFormTests : FormTest
 		{
 			Fill(form, "1", "Ravi");
 			Assert.Equal("Record Saved", Message(() => Click(form, "btnsave")));
-			Assert.Equal(new[] { "1|Ravi|Nagpur|Accounts|12000|1985-05-06" }, Sql("SELECT id, name, city, dept, bsal, date(dob) FROM employee"));
+			Assert.Equal(new[] { "1|Ravi|Nagpur|Accounts|12,000|1985-05-06" }, Sql("SELECT id, name, city, dept, bsal, date(dob) FROM employee"));
 			Assert.Equal(new[] { "1" }, Get<ComboBox>(form, "ComboBox1").Items.Cast<string>());
+			Get<ComboBox>(form, "ComboBox1").SelectedItem = "1";
+			Assert.Equal("12,000", Get<TextBox>(form, "txtbsal").Text);
 		}
 	}
 
