@@ -16,8 +16,7 @@ namespace petrolmanagementsystem
         {
             try
             {
-                bool flag = disposing && this.components != null;
-                if (flag)
+                if (disposing && this.components != null)
                 {
                     this.components.Dispose();
                 }
@@ -463,14 +462,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._Button1 != null;
-                if (flag)
+                if (this._Button1 != null)
                 {
                     this._Button1.Click -= new global::System.EventHandler(this.Button1_Click);
                 }
                 this._Button1 = value;
-                bool flag2 = this._Button1 != null;
-                if (flag2)
+                if (this._Button1 != null)
                 {
                     this._Button1.Click += new global::System.EventHandler(this.Button1_Click);
                 }
@@ -492,16 +489,14 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._Label2 != null;
-                if (flag)
+                if (this._Label2 != null)
                 {
                     this._Label2.Click -= new global::System.EventHandler(this.Label2_Click);
                     this._Label2.MouseLeave -= new global::System.EventHandler(this.Label2_MouseLeave);
                     this._Label2.MouseHover -= new global::System.EventHandler(this.Label2_MouseHover);
                 }
                 this._Label2 = value;
-                bool flag2 = this._Label2 != null;
-                if (flag2)
+                if (this._Label2 != null)
                 {
                     this._Label2.Click += new global::System.EventHandler(this.Label2_Click);
                     this._Label2.MouseLeave += new global::System.EventHandler(this.Label2_MouseLeave);
@@ -525,14 +520,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._ComboBox1 != null;
-                if (flag)
+                if (this._ComboBox1 != null)
                 {
                     this._ComboBox1.SelectedIndexChanged -= new global::System.EventHandler(this.ComboBox1_SelectedIndexChanged);
                 }
                 this._ComboBox1 = value;
-                bool flag2 = this._ComboBox1 != null;
-                if (flag2)
+                if (this._ComboBox1 != null)
                 {
                     this._ComboBox1.SelectedIndexChanged += new global::System.EventHandler(this.ComboBox1_SelectedIndexChanged);
                 }
@@ -554,14 +547,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._DateTimePicker1 != null;
-                if (flag)
+                if (this._DateTimePicker1 != null)
                 {
                     this._DateTimePicker1.Validating -= new global::System.ComponentModel.CancelEventHandler(this.DateTimePicker1_Validating);
                 }
                 this._DateTimePicker1 = value;
-                bool flag2 = this._DateTimePicker1 != null;
-                if (flag2)
+                if (this._DateTimePicker1 != null)
                 {
                     this._DateTimePicker1.Validating += new global::System.ComponentModel.CancelEventHandler(this.DateTimePicker1_Validating);
                 }
@@ -583,14 +574,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._cmbtrans != null;
-                if (flag)
+                if (this._cmbtrans != null)
                 {
                     this._cmbtrans.SelectedIndexChanged -= new global::System.EventHandler(this.cmbtrans_SelectedIndexChanged);
                 }
                 this._cmbtrans = value;
-                bool flag2 = this._cmbtrans != null;
-                if (flag2)
+                if (this._cmbtrans != null)
                 {
                     this._cmbtrans.SelectedIndexChanged += new global::System.EventHandler(this.cmbtrans_SelectedIndexChanged);
                 }
@@ -612,14 +601,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._lblaction != null;
-                if (flag)
+                if (this._lblaction != null)
                 {
                     this._lblaction.Click -= new global::System.EventHandler(this.lblaction_Click);
                 }
                 this._lblaction = value;
-                bool flag2 = this._lblaction != null;
-                if (flag2)
+                if (this._lblaction != null)
                 {
                     this._lblaction.Click += new global::System.EventHandler(this.lblaction_Click);
                 }
@@ -641,16 +628,14 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._txtamt != null;
-                if (flag)
+                if (this._txtamt != null)
                 {
                     this._txtamt.KeyPress -= new global::System.Windows.Forms.KeyPressEventHandler(this.txtamt_KeyPress);
                     this._txtamt.MouseLeave -= new global::System.EventHandler(this.txtamt_MouseLeave);
                     this._txtamt.MouseHover -= new global::System.EventHandler(this.txtamt_MouseHover);
                 }
                 this._txtamt = value;
-                bool flag2 = this._txtamt != null;
-                if (flag2)
+                if (this._txtamt != null)
                 {
                     this._txtamt.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(this.txtamt_KeyPress);
                     this._txtamt.MouseLeave += new global::System.EventHandler(this.txtamt_MouseLeave);
@@ -674,16 +659,14 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._cmbname != null;
-                if (flag)
+                if (this._cmbname != null)
                 {
                     this._cmbname.SelectedIndexChanged -= new global::System.EventHandler(this.cmbname_SelectedIndexChanged);
                     this._cmbname.MouseLeave -= new global::System.EventHandler(this.cmbname_MouseLeave);
                     this._cmbname.MouseHover -= new global::System.EventHandler(this.cmbname_MouseHover);
                 }
                 this._cmbname = value;
-                bool flag2 = this._cmbname != null;
-                if (flag2)
+                if (this._cmbname != null)
                 {
                     this._cmbname.SelectedIndexChanged += new global::System.EventHandler(this.cmbname_SelectedIndexChanged);
                     this._cmbname.MouseLeave += new global::System.EventHandler(this.cmbname_MouseLeave);
@@ -707,14 +690,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._btnexit != null;
-                if (flag)
+                if (this._btnexit != null)
                 {
                     this._btnexit.Click -= new global::System.EventHandler(this.btnexit_Click);
                 }
                 this._btnexit = value;
-                bool flag2 = this._btnexit != null;
-                if (flag2)
+                if (this._btnexit != null)
                 {
                     this._btnexit.Click += new global::System.EventHandler(this.btnexit_Click);
                 }
@@ -736,14 +717,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._btnedit != null;
-                if (flag)
+                if (this._btnedit != null)
                 {
                     this._btnedit.Click -= new global::System.EventHandler(this.btnedit_Click);
                 }
                 this._btnedit = value;
-                bool flag2 = this._btnedit != null;
-                if (flag2)
+                if (this._btnedit != null)
                 {
                     this._btnedit.Click += new global::System.EventHandler(this.btnedit_Click);
                 }
@@ -765,14 +744,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._lbldate != null;
-                if (flag)
+                if (this._lbldate != null)
                 {
                     this._lbldate.Click -= new global::System.EventHandler(this.lbldate_Click);
                 }
                 this._lbldate = value;
-                bool flag2 = this._lbldate != null;
-                if (flag2)
+                if (this._lbldate != null)
                 {
                     this._lbldate.Click += new global::System.EventHandler(this.lbldate_Click);
                 }
@@ -794,14 +771,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._lblamt != null;
-                if (flag)
+                if (this._lblamt != null)
                 {
                     this._lblamt.Click -= new global::System.EventHandler(this.lblamt_Click);
                 }
                 this._lblamt = value;
-                bool flag2 = this._lblamt != null;
-                if (flag2)
+                if (this._lblamt != null)
                 {
                     this._lblamt.Click += new global::System.EventHandler(this.lblamt_Click);
                 }
@@ -823,14 +798,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._lblname != null;
-                if (flag)
+                if (this._lblname != null)
                 {
                     this._lblname.Click -= new global::System.EventHandler(this.lblname_Click);
                 }
                 this._lblname = value;
-                bool flag2 = this._lblname != null;
-                if (flag2)
+                if (this._lblname != null)
                 {
                     this._lblname.Click += new global::System.EventHandler(this.lblname_Click);
                 }
@@ -1194,14 +1167,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._Button5 != null;
-                if (flag)
+                if (this._Button5 != null)
                 {
                     this._Button5.Click -= new global::System.EventHandler(this.Button5_Click);
                 }
                 this._Button5 = value;
-                bool flag2 = this._Button5 != null;
-                if (flag2)
+                if (this._Button5 != null)
                 {
                     this._Button5.Click += new global::System.EventHandler(this.Button5_Click);
                 }
@@ -1261,14 +1232,12 @@ namespace petrolmanagementsystem
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                bool flag = this._Button6 != null;
-                if (flag)
+                if (this._Button6 != null)
                 {
                     this._Button6.Click -= new global::System.EventHandler(this.Button6_Click);
                 }
                 this._Button6 = value;
-                bool flag2 = this._Button6 != null;
-                if (flag2)
+                if (this._Button6 != null)
                 {
                     this._Button6.Click += new global::System.EventHandler(this.Button6_Click);
                 }

@@ -61,8 +61,7 @@ namespace petrolmanagementsystem
 
 		private void btnedit_Click(object sender, EventArgs e)
 		{
-			bool flag = Operators.CompareString(this.TextBox4.Text, "", false) == 0 || Operators.CompareString(this.txtamt.Text, "", false) == 0;
-			if (flag)
+			if (Operators.CompareString(this.TextBox4.Text, "", false) == 0 || Operators.CompareString(this.txtamt.Text, "", false) == 0)
 			{
 				Interaction.MsgBox("Enter the Deposit Slip No and the Amount", MsgBoxStyle.Exclamation, null);
 			}
@@ -73,8 +72,7 @@ namespace petrolmanagementsystem
 				this.setparameters();
 				this.cmd.ExecuteNonQuery();
 				this.con.Close();
-				bool flag2 = !this.cmbname.Items.Contains(this.cmbname.Text);
-				if (flag2)
+				if (!this.cmbname.Items.Contains(this.cmbname.Text))
 				{
 					this.cmbname.Items.Add(this.cmbname.Text);
 				}
@@ -133,8 +131,7 @@ namespace petrolmanagementsystem
 
 		private void txtamt_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			bool flag = !char.IsDigit(e.KeyChar) && e.KeyChar != '\b';
-			if (flag)
+			if (!char.IsDigit(e.KeyChar) && e.KeyChar != '\b')
 			{
 				e.Handled = true;
 			}
@@ -142,8 +139,7 @@ namespace petrolmanagementsystem
 
 		private void DateTimePicker1_Validating(object sender, CancelEventArgs e)
 		{
-			bool flag = DateTime.Compare(this.DateTimePicker1.Value.Date, DateAndTime.Today) > 0;
-			if (flag)
+			if (DateTime.Compare(this.DateTimePicker1.Value.Date, DateAndTime.Today) > 0)
 			{
 				Interaction.MsgBox("The date cannot be after today", MsgBoxStyle.Exclamation, null);
 				e.Cancel = true;

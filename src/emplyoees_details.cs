@@ -374,8 +374,7 @@ namespace petrolmanagementsystem
 
 		private void btnsave_Click(object sender, EventArgs e)
 		{
-			bool flag = Operators.CompareString(this._txtname.Text, "", false) == 0;
-			if (flag)
+			if (Operators.CompareString(this._txtname.Text, "", false) == 0)
 			{
 				Interaction.MsgBox("Enter the Employee Name", MsgBoxStyle.Exclamation, null);
 			}
@@ -386,8 +385,7 @@ namespace petrolmanagementsystem
 				this.setparameters();
 				this.cmd.ExecuteNonQuery();
 				this.con.Close();
-				bool flag2 = !this._ComboBox1.Items.Contains(this._ComboBox1.Text);
-				if (flag2)
+				if (!this._ComboBox1.Items.Contains(this._ComboBox1.Text))
 				{
 					this._ComboBox1.Items.Add(this._ComboBox1.Text);
 				}
