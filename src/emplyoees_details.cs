@@ -366,10 +366,10 @@ namespace petrolmanagementsystem
 		{
 			this.con.Open();
 			this.cmd = new OleDbCommand("SELECT MAX(id) FROM employee", this.con);
-			object objectValue = this.cmd.ExecuteScalar();
+			object maxId = this.cmd.ExecuteScalar();
 			this.con.Close();
 			this.clear();
-			this._ComboBox1.Text = Conversions.ToString(Information.IsDBNull(objectValue) ? 1 : Conversions.ToInteger(objectValue) + 1);
+			this._ComboBox1.Text = Conversions.ToString(Information.IsDBNull(maxId) ? 1 : Conversions.ToInteger(maxId) + 1);
 		}
 
 		private void btnsave_Click(object sender, EventArgs e)
