@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
@@ -12,8 +11,6 @@ namespace petrolmanagementsystem
 	[DesignerGenerated()]
 	public partial class emplyoees_details : Form
 	{
-		private static List<WeakReference> __ENCList;
-
 		private IContainer components;
 		private DateTimePicker _dtp2;
 		private DateTimePicker _dtp1;
