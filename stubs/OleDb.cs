@@ -97,8 +97,4 @@ namespace System.Data.OleDb
 			this.reader.Close();
 		}
 	}
-
-	public class OleDbDataAdapter
-	{
-	}
 }
